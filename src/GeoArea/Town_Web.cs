@@ -1,0 +1,27 @@
+using garvaVo.Views.Base;
+using System.ComponentModel.DataAnnotations;
+
+namespace garvaVo.Views.GeoArea
+{
+    /// <summary>
+    /// View for Town_Web entity.
+    /// </summary>
+    public class Town_Web : Base_Web
+    {
+        /// <summary>
+        /// Name property.
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Country property.
+        /// </summary>
+        public string Country { get; set; }
+
+        /// <summary>
+        /// ZipCodes property.
+        /// </summary>
+        public string? ZipCodes { get; set; }
+
+    }
+}

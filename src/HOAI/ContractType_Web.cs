@@ -1,0 +1,16 @@
+using garvaVo.Views.Base;
+using System.ComponentModel.DataAnnotations;
+
+namespace garvaVo.Views.HOAI
+{
+    /// <summary>
+    /// View for ContractType_Web entity.
+    /// </summary>
+    public class ContractType_Web : Base_Web
+    {
+        /// <summary>
+        /// Description property.
+        /// </summary>
+        public string? Description { get; set; }
+    }
+}
