@@ -31,6 +31,10 @@ namespace garvaVo.Tests
             Assert.False(Token.IsValid(open.GetTokenString()));
 
             Assert.False(Token.IsValid(NoToken));
+
+            byte[] altered = Convert.FromBase64String(User().GetTokenString());
+            altered[altered.Length / 2] ^= 1;
+            Assert.False(Token.IsValid(Convert.ToBase64String(altered)));
         }
 
         [Fact]

@@ -39,33 +39,36 @@ namespace garvaVo.Security
             return hexString.ToString();
         }
 
+        // Authenticated encryption (AES-GCM): base64 of nonce, cipher text and tag
         public static string EncryptText(string plainText)
         {
             byte[] key = GenerateKey();
-            char[] plainTextArray = plainText.ToCharArray();
-            int keyLength = key.Length;
+            byte[] plainTextBytes = Encoding.UTF8.GetBytes(plainText);
+            int nonceLength = AesGcm.NonceByteSizes.MaxSize;
+            byte[] cipherTextBytes = new byte[nonceLength + plainTextBytes.Length + AesGcm.TagByteSizes.MaxSize];
+            RandomNumberGenerator.Fill(cipherTextBytes.AsSpan(0, nonceLength));
 
-            for (int i = 0; i < plainTextArray.Length; i++)
+            using (AesGcm aes = new AesGcm(key, AesGcm.TagByteSizes.MaxSize))
             {
-                plainTextArray[i] = (char)(plainTextArray[i] ^ key[i % keyLength]);
+                aes.Encrypt(cipherTextBytes.AsSpan(0, nonceLength), plainTextBytes, cipherTextBytes.AsSpan(nonceLength, plainTextBytes.Length), cipherTextBytes.AsSpan(nonceLength + plainTextBytes.Length));
             }
 
-            return Convert.ToBase64String(Encoding.UTF8.GetBytes(new string(plainTextArray)));
+            return Convert.ToBase64String(cipherTextBytes);
         }
 
         public static string DecryptText(string cipherText)
         {
             byte[] key = GenerateKey();
             byte[] cipherTextBytes = Convert.FromBase64String(cipherText);
-            char[] plainTextArray = Encoding.UTF8.GetString(cipherTextBytes).ToCharArray();
-            int keyLength = key.Length;
+            int nonceLength = AesGcm.NonceByteSizes.MaxSize;
+            byte[] plainTextBytes = new byte[cipherTextBytes.Length - nonceLength - AesGcm.TagByteSizes.MaxSize];
 
-            for (int i = 0; i < plainTextArray.Length; i++)
+            using (AesGcm aes = new AesGcm(key, AesGcm.TagByteSizes.MaxSize))
             {
-                plainTextArray[i] = (char)(plainTextArray[i] ^ key[i % keyLength]);
+                aes.Decrypt(cipherTextBytes.AsSpan(0, nonceLength), cipherTextBytes.AsSpan(nonceLength, plainTextBytes.Length), cipherTextBytes.AsSpan(nonceLength + plainTextBytes.Length), plainTextBytes);
             }
 
-            return new string(plainTextArray);
+            return Encoding.UTF8.GetString(plainTextBytes);
         }
 
         private static byte[] GenerateKey()
@@ -82,7 +85,7 @@ namespace garvaVo.Security
                 combinedKey[i] = (byte)(keyByte ^ aesByte ^ ivByte);
             }
 
-            return combinedKey;
+            return SHA256.HashData(combinedKey);
         }
     }
 }

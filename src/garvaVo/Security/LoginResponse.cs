@@ -22,7 +22,7 @@ namespace garvaVo.Security
 
         public List<Right> RightsList()
         {
-            return JsonSerializer.Deserialize<List<Right>>(Rights);
+            return Rights == null ? null : JsonSerializer.Deserialize<List<Right>>(Rights);
         }
     }
 }
