@@ -97,8 +97,7 @@ namespace garvaVo.Security
 
             try
             {
-                string Result = Crypting.DecryptText(Token);
-                return Result;
+                return Crypting.DecryptText(Token);
             }
             catch (Exception e)
             {
@@ -132,7 +131,7 @@ namespace garvaVo.Security
             catch (Exception)
             {
                 return null;
-            };
+            }
         }
         #endregion
     }
